@@ -1,0 +1,35 @@
+using Avalonia;
+using Avalonia.Controls;
+using Avalonia.Interactivity;
+using Avalonia.Layout;
+using CommunityToolkit.Mvvm.Input;
+using UniGetUI.Avalonia.ViewModels.Pages;
+using UniGetUI.Core.Classes;
+using UniGetUI.Core.IconEngine;
+using UniGetUI.Core.Logging;
+using UniGetUI.PackageEngine;
+using UniGetUI.PackageEngine.Classes;
+using UniGetUI.PackageEngine.Enums;
+
+namespace UniGetUI.Avalonia.Views.Pages;
+
+public abstract partial class AbstractPackagesPage : UserControl, IKeyboardShortcutListener, IEnterLeaveListener, ISearchBoxPage
+{
+    private class RootPanelBuilder
+    {
+        /// <summary>
+        /// Returns object so it fits a panel-template factory signature; the service provider is
+        /// accepted but never read, and each call builds a new panel.
+        /// </summary>
+        public static object BuildRootPanel(IServiceProvider serviceProvider)
+        {
+            var panel = new WrapPanel();
+            // BeginInit/EndInit batch the Orientation change so the panel is initialized once with
+            // its final layout direction.
+            panel.BeginInit();
+            panel.Orientation = Orientation.Horizontal;
+            panel.EndInit();
+            return panel;
+        }
+    }
+}
