@@ -3,18 +3,18 @@ using Avalonia.Controls;
 using Avalonia.Interactivity;
 using Avalonia.Layout;
 using CommunityToolkit.Mvvm.Input;
-using UniGetUI.Avalonia.ViewModels.Pages;
-using UniGetUI.Core.Classes;
 using UniGetUI.Core.IconEngine;
-using UniGetUI.Core.Logging;
 using UniGetUI.PackageEngine;
-using UniGetUI.PackageEngine.Classes;
-using UniGetUI.PackageEngine.Enums;
 
 namespace UniGetUI.Avalonia.Views.Pages;
 
 public abstract partial class AbstractPackagesPage : UserControl, IKeyboardShortcutListener, IEnterLeaveListener, ISearchBoxPage
 {
+    protected AbstractPackagesPage()
+    {
+        Content = RootPanelBuilder.BuildRootPanel(null);
+    }
+
     private class RootPanelBuilder
     {
         /// <summary>

@@ -1,11 +1,6 @@
 using System.Text.Json;
 using Devolutions.Pinget.Core;
-using UniGetUI.Core.Logging;
-using UniGetUI.PackageEngine.Classes.Packages.Classes;
-using UniGetUI.PackageEngine.Enums;
 using UniGetUI.PackageEngine.Interfaces;
-using UniGetUI.PackageEngine.Managers.WindowsPackageManager;
-using WindowsPackageManager.Interop;
 
 namespace UniGetUI.PackageEngine.Managers.WingetManager
 {

@@ -1,0 +1,8 @@
+namespace UniGetUI.Avalonia.Views.Pages;
+
+/// <summary>
+/// The packages page.
+/// </summary>
+public class PackagesPage : AbstractPackagesPage
+{
+}
