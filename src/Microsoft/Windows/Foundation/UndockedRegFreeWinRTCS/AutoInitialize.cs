@@ -11,7 +11,7 @@ namespace Microsoft.Windows.Foundation.UndockedRegFreeWinRTCS
             // folder.
             Environment.SetEnvironmentVariable("MICROSOFT_WINDOWSAPPRUNTIME_BASE_DIRECTORY", AppContext.BaseDirectory);
             // The returned status code is discarded, so a failed load is not reported here.
-            Microsoft.Windows.Foundation.UndockedRegFreeWinRTCS.NativeMethods.WindowsAppRuntime_EnsureIsLoaded();
+            NativeMethods.WindowsAppRuntime_EnsureIsLoaded();
         }
     }
 }
